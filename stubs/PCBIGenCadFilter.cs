@@ -15,7 +15,7 @@ namespace PCBIGenCadFilter
         {
             Directory.CreateDirectory(outputFolder);
             File.WriteAllLines(Path.Combine(outputFolder, "components"), File.ReadLines(fileName)
-                .Where(line => line.StartsWith("COMPONENT ")).Select(line => line.Substring(10).Trim()));
+                .Where(line => line.StartsWith("COMPONENT ")).Select(line => line.Substring("COMPONENT ".Length).Trim()));
         }
     }
 }
